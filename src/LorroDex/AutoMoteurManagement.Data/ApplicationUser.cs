@@ -1,0 +1,8 @@
+using Microsoft.AspNetCore.Identity;
+
+namespace AutoMoteurManagement.Data
+{
+    public class ApplicationUser : IdentityUser
+    {
+    }
+}
