@@ -19,7 +19,7 @@ namespace AutoMoteurManagement.Data
 
         public RebuiltEnginePart DuplicateForRebuiltEngine()
         {
-            var part = new RebuiltEnginePart()
+            return new RebuiltEnginePart()
             {
                 Name = Name,
                 PartNumber = PartNumber,
@@ -28,8 +28,6 @@ namespace AutoMoteurManagement.Data
                 Cost = Cost,
                 CustomerPrice = CustomerPrice
             };
-
-            return part;
         }
 
         // An engine part contains data if it has a name and at least one other value set

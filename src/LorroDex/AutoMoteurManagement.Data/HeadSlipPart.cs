@@ -20,7 +20,7 @@ namespace AutoMoteurManagement.Data
         
         public RebuiltEnginePart DuplicateForRebuiltEngine()
         {
-            RebuiltEnginePart part =  new RebuiltEnginePart()
+            return new RebuiltEnginePart()
             {
                 Name = Name,
                 PartNumber = PartNumber,
@@ -29,8 +29,6 @@ namespace AutoMoteurManagement.Data
                 Cost = Cost,
                 CustomerPrice = CustomerPrice
             };
-
-            return part;
         }
 
         // A cylinder head part contains data if it has a name and at least one other value set
